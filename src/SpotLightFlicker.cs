@@ -1,0 +1,20 @@
+using UnityEngine;
+
+public class SpotLightFlicker : MonoBehaviour
+{
+    public float min, max, treshold, speed;
+    private Light spotlight;
+
+    void Start()
+    {
+        // Needs a Light on the same object, or Update hits null.
+        spotlight = GetComponent<Light>();
+    }
+
+    void Update()
+    {
+        float i = Mathf.LerpUnclamped(min, max, speed * Time.deltaTime);
+        Debug.Log(i);
+        spotlight.intensity = i;
+    }
+}
