@@ -1,0 +1,13 @@
+// Stands in for Unity's scene loading; no scene ships, so a load is logged.
+namespace UnityEngine.SceneManagement;
+
+public record struct Scene(int buildIndex);
+
+public static class SceneManager
+{
+    static Scene active;
+
+    public static Scene GetActiveScene() => active;
+
+    public static void LoadScene(int buildIndex) => Debug.Log(active = new Scene(buildIndex));
+}
