@@ -1,4 +1,4 @@
-// Stands in for Unity's scene loading; no scene ships, so a load is logged.
+// Stands in for Unity's scenes; none ships, so a load is logged.
 namespace UnityEngine.SceneManagement;
 
 public record struct Scene(int buildIndex);
