@@ -13,7 +13,7 @@ public class SpotLightFlicker : MonoBehaviour
 
     void Update()
     {
-        float i = Mathf.LerpUnclamped(min, max, speed * Time.deltaTime);
+        float i = Mathf.LerpUnclamped(spotlight.intensity, Random.value > treshold ? max : min, speed * Time.deltaTime);
         Debug.Log(i);
         spotlight.intensity = i;
     }

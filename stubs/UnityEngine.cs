@@ -1,4 +1,4 @@
-// Stands in for Unity, which does not run here; a Transform is the whole object.
+// Stands in for Unity, which does not run here.
 global using Vector3 = System.Numerics.Vector3;
 using static System.Reflection.BindingFlags;
 
@@ -49,6 +49,7 @@ public class Transform
     }
 }
 
+public static class Random { public static float value => System.Random.Shared.NextSingle(); }
 public static class Time { public static float deltaTime; }
 public static class Debug { public static void Log(object message) => System.Console.WriteLine(message); }
 

@@ -32,8 +32,9 @@ public class ExampleTests : Example
     [Fact]
     public void SpotlightFlickersAndCameraFollows()
     {
+        light.intensity = 1;
         Frame(0.25f);
-        Assert.Equal(1, light.intensity);
+        Assert.Equal(1.5f, light.intensity);
         Assert.Equal(new Vector3(0, 0.5f, 0), camera.position);
     }
 }
