@@ -3,11 +3,12 @@ using UnityEngine;
 
 Example scene = new();
 scene.menu.playGame();
+scene.flicker.treshold = 0.5f;
 scene.Send("OnTriggerEnter", scene.player.AddComponent<Collider>());
 for (int frame = 1; Application.isPlaying; frame++)
 {
-    scene.Frame(frame % 2 == 1 ? 0.5f : 0.25f);
-    System.Console.WriteLine($"platform {scene.platform.position} rides {scene.player.parent == scene.platform} camera {scene.camera.position}");
+    scene.Frame(0.25f);
+    Debug.Log($"platform {scene.platform.position} rides {scene.player.parent == scene.platform} camera {scene.camera.position}");
     if (frame == 6) scene.menu.exitGame();
 }
 
@@ -16,6 +17,7 @@ public class Example
     public Transform platform = new(), player = new() { tag = "Player" }, lamp = new(), camera = new();
     public MainMenu menu = new Transform().AddComponent<MainMenu>();
     public Light light;
+    public SpotLightFlicker flicker;
 
     public Example()
     {
@@ -24,7 +26,7 @@ public class Example
         mover.endPos = Vector3.UnitX;
         mover.speed = 1;
         light = lamp.AddComponent<Light>();
-        SpotLightFlicker flicker = lamp.AddComponent<SpotLightFlicker>();
+        flicker = lamp.AddComponent<SpotLightFlicker>();
         flicker.max = 2;
         flicker.speed = 2;
         smoothCam follow = camera.AddComponent<smoothCam>();
