@@ -10,8 +10,7 @@ public class smoothCam : MonoBehaviour
     {
         Vector3 camSmooth = target.position + camOffset;
         // Fixed fraction per physics step: 0.5 closes half the remaining gap each step.
-        Vector3 camPos = Vector3.Lerp(transform.position, camSmooth, smoothspeed);
-        transform.position = camPos;
+        transform.position = Vector3.Lerp(transform.position, camSmooth, smoothspeed);
         // Aim after moving so the view faces the target from the new position.
         transform.LookAt(target);
         Debug.Log("FixedUpdate called");
