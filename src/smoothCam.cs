@@ -8,9 +8,9 @@ public class smoothCam : MonoBehaviour
 
     void FixedUpdate()
     {
-        Vector3 camSmooth = target.position + camOffset;
+        Vector3 camPos = target.position + camOffset;
         // Fixed fraction per physics step: 0.5 closes half the remaining gap each step.
-        transform.position = Vector3.Lerp(transform.position, camSmooth, smoothspeed);
+        transform.position = Vector3.Lerp(transform.position, camPos, smoothspeed);
         // Aim after moving so the view faces the target from the new position.
         transform.LookAt(target);
         Debug.Log("FixedUpdate called");
