@@ -13,8 +13,8 @@ public class SpotLightFlicker : MonoBehaviour
 
     void Update()
     {
-        float i = Mathf.LerpUnclamped(spotlight.intensity, Random.value > treshold ? max : min, speed * Time.deltaTime);
-        Debug.Log(i);
-        spotlight.intensity = i;
+        float intensity = Mathf.LerpUnclamped(spotlight.intensity, Random.value > treshold ? max : min, speed * Time.deltaTime);
+        Debug.Log(intensity);
+        spotlight.intensity = intensity;
     }
 }
